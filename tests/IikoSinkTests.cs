@@ -31,8 +31,9 @@ public class IikoSinkTests
             log.Debug("d");
             log.Error("e");
             log.Error(new InvalidOperationException("boom"), "x");
+            log.Fatal(new InvalidOperationException("down"), "f");
         });
-        Assert.StartsWith("Info i\nWarn w\nWarn d\nError e\nError x\nSystem.InvalidOperationException: boom\n", text);
+        Assert.Equal("Info i\nWarn w\nInfo d\nError e\nError x\nSystem.InvalidOperationException: boom\nError f\nSystem.InvalidOperationException: down\n", text);
     }
 
     [Fact]

@@ -17,7 +17,7 @@ namespace Plugin.Extension.LogEventSinks
         {
             var message = logEvent.RenderMessage(_formatProvider);
 
-            if (logEvent.Level == LogEventLevel.Error)
+            if (logEvent.Level >= LogEventLevel.Error)
             {
                 if (logEvent.Exception != null)
                 {
@@ -28,7 +28,7 @@ namespace Plugin.Extension.LogEventSinks
                     PluginContext.Log.Error(message);
                 }
             }
-            else if (logEvent.Level == LogEventLevel.Information)
+            else if (logEvent.Level <= LogEventLevel.Information)
             {
                 PluginContext.Log.Info(message);
             }
